@@ -101,6 +101,51 @@ namespace iWebPDFEditorLib
     }
     
     /// <summary>
+    /// The events of _DiWebPDFEditorEvents as add and remove calls, one pair an event. The runtime
+    /// routes these calls on the control's object to _DiWebPDFEditorEvents_EventProvider.
+    /// </summary>
+    [ComEventInterface(typeof(_DiWebPDFEditorEvents), typeof(_DiWebPDFEditorEvents_EventProvider))]
+    [TypeLibType(16)]
+    [ComVisible(false)]
+    public interface _DiWebPDFEditorEvents_Event
+    {
+        void add_SignFinish(_DiWebPDFEditorEvents_SignFinishEventHandler EventSink);
+        void remove_SignFinish(_DiWebPDFEditorEvents_SignFinishEventHandler EventSink);
+        void add_DeleteSignFinish(_DiWebPDFEditorEvents_DeleteSignFinishEventHandler EventSink);
+        void remove_DeleteSignFinish(_DiWebPDFEditorEvents_DeleteSignFinishEventHandler EventSink);
+        void add_OpenPDF(_DiWebPDFEditorEvents_OpenPDFEventHandler EventSink);
+        void remove_OpenPDF(_DiWebPDFEditorEvents_OpenPDFEventHandler EventSink);
+        void add_GotoBookMark(_DiWebPDFEditorEvents_GotoBookMarkEventHandler EventSink);
+        void remove_GotoBookMark(_DiWebPDFEditorEvents_GotoBookMarkEventHandler EventSink);
+        void add_GoToPage(_DiWebPDFEditorEvents_GoToPageEventHandler EventSink);
+        void remove_GoToPage(_DiWebPDFEditorEvents_GoToPageEventHandler EventSink);
+        void add_SkipPage(_DiWebPDFEditorEvents_SkipPageEventHandler EventSink);
+        void remove_SkipPage(_DiWebPDFEditorEvents_SkipPageEventHandler EventSink);
+        void add_ClickedCustomButton(_DiWebPDFEditorEvents_ClickedCustomButtonEventHandler EventSink);
+        void remove_ClickedCustomButton(_DiWebPDFEditorEvents_ClickedCustomButtonEventHandler EventSink);
+        void add_ChangeDoc(_DiWebPDFEditorEvents_ChangeDocEventHandler EventSink);
+        void remove_ChangeDoc(_DiWebPDFEditorEvents_ChangeDocEventHandler EventSink);
+        void add_CloseDoc(_DiWebPDFEditorEvents_CloseDocEventHandler EventSink);
+        void remove_CloseDoc(_DiWebPDFEditorEvents_CloseDocEventHandler EventSink);
+        void add_AddBeforeSign(_DiWebPDFEditorEvents_AddBeforeSignEventHandler EventSink);
+        void remove_AddBeforeSign(_DiWebPDFEditorEvents_AddBeforeSignEventHandler EventSink);
+        void add_DeleteBeforeSign(_DiWebPDFEditorEvents_DeleteBeforeSignEventHandler EventSink);
+        void remove_DeleteBeforeSign(_DiWebPDFEditorEvents_DeleteBeforeSignEventHandler EventSink);
+        void add_FinishBeforeSign(_DiWebPDFEditorEvents_FinishBeforeSignEventHandler EventSink);
+        void remove_FinishBeforeSign(_DiWebPDFEditorEvents_FinishBeforeSignEventHandler EventSink);
+        void add_CloseLastTab(_DiWebPDFEditorEvents_CloseLastTabEventHandler EventSink);
+        void remove_CloseLastTab(_DiWebPDFEditorEvents_CloseLastTabEventHandler EventSink);
+        void add_Correlative(_DiWebPDFEditorEvents_CorrelativeEventHandler EventSink);
+        void remove_Correlative(_DiWebPDFEditorEvents_CorrelativeEventHandler EventSink);
+        void add_AnnotGUID(_DiWebPDFEditorEvents_AnnotGUIDEventHandler EventSink);
+        void remove_AnnotGUID(_DiWebPDFEditorEvents_AnnotGUIDEventHandler EventSink);
+        void add_SelectedAnnotGUID(_DiWebPDFEditorEvents_SelectedAnnotGUIDEventHandler EventSink);
+        void remove_SelectedAnnotGUID(_DiWebPDFEditorEvents_SelectedAnnotGUIDEventHandler EventSink);
+        void add_DeletedAnnotGUID(_DiWebPDFEditorEvents_DeletedAnnotGUIDEventHandler EventSink);
+        void remove_DeletedAnnotGUID(_DiWebPDFEditorEvents_DeletedAnnotGUIDEventHandler EventSink);
+    }
+    
+    /// <summary>
     /// Each delegate mirrors the event with the same name above, parameter for parameter. A change
     /// to one signature has to be made in both places, or the event can no longer be wired to its
     /// handler.

@@ -680,6 +680,262 @@ namespace iWebPDFEditorLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string GetAllSignSubjectFields();
+        
+        /// <summary>
+        /// The control's properties, read and written through IDispatch by DispId like the methods
+        /// above. Width and Height are the control's own; the wrapper shows them as CtlWidth and
+        /// CtlHeight.
+        /// </summary>
+        [DispId(9)]
+        uint PageCount { get; set; }
+        
+        [DispId(10)]
+        bool ToolbarVisible { get; set; }
+        
+        [DispId(11)]
+        bool SignToolbarVisible { get; set; }
+        
+        [DispId(12)]
+        bool SidebarVisible { get; set; }
+        
+        [DispId(14)]
+        int Zoom { get; set; }
+        
+        [DispId(15)]
+        uint ViewMode { get; set; }
+        
+        [DispId(16)]
+        uint CurrentPage { get; set; }
+        
+        [DispId(25)]
+        string FileBase64 { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(28)]
+        uint PosOffsetType { get; set; }
+        
+        [DispId(30)]
+        bool TitleBarVisible { get; set; }
+        
+        [DispId(35)]
+        string SealData { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(36)]
+        string WebResult { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(43)]
+        string DocumentId { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(44)]
+        string DocumentName { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(45)]
+        bool OpenButtonVisible { get; set; }
+        
+        [DispId(49)]
+        bool HighLightForm { get; set; }
+        
+        [DispId(52)]
+        string MultiClientSignServer { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(55)]
+        int SignType { get; set; }
+        
+        [DispId(68)]
+        bool PrintButtonVisible { get; set; }
+        
+        [DispId(71)]
+        string SignData { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(76)]
+        string MultiHashXml { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(77)]
+        string FileSealData { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(82)]
+        int SealCount { get; set; }
+        
+        [DispId(91)]
+        bool CloseButtonVisible { get; set; }
+        
+        [DispId(92)]
+        bool SaveButtonVisible { get; set; }
+        
+        [DispId(93)]
+        bool SaveAsButtonVisible { get; set; }
+        
+        [DispId(94)]
+        bool DirectSign { get; set; }
+        
+        [DispId(103)]
+        int HandleType { get; set; }
+        
+        [DispId(104)]
+        bool DeleteSignVisible { get; set; }
+        
+        [DispId(106)]
+        int SignatureType { get; set; }
+        
+        [DispId(111)]
+        bool TimeStamp { get; set; }
+        
+        [DispId(112)]
+        string TSA_Url { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(113)]
+        string TSA_UserName { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(114)]
+        string TSA_Password { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(119)]
+        bool VerifySigner { get; set; }
+        
+        [DispId(127)]
+        bool IsChooseCert { get; set; }
+        
+        [DispId(129)]
+        bool IsOpenVerify { get; set; }
+        
+        [DispId(133)]
+        string TouchMonitorImage { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(136)]
+        bool NeedSave { get; set; }
+        
+        [DispId(139)]
+        bool PrintSetButtonVisible { get; set; }
+        
+        [DispId(141)]
+        string PrintSetWaterMartkPos { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(150)]
+        bool OldDocument { get; set; }
+        
+        [DispId(153)]
+        int Width { get; set; }
+        
+        [DispId(154)]
+        int Height { get; set; }
+        
+        [DispId(155)]
+        string BarCodeData { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(156)]
+        int CodeType { get; set; }
+        
+        [DispId(157)]
+        string PfxId { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(158)]
+        string PfxDat { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(159)]
+        string PfxCertInfo { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(160)]
+        string PfxCertFilter { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(161)]
+        string PfxInputStr { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(162)]
+        int PfxImageType { get; set; }
+        
+        [DispId(163)]
+        string PfxImageFile { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(164)]
+        string FontName { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(165)]
+        int FontSize { get; set; }
+        
+        [DispId(166)]
+        int FontColor { get; set; }
+        
+        [DispId(168)]
+        bool IsSign { get; set; }
+        
+        [DispId(170)]
+        string AnnotDataXML { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(172)]
+        int AnnotUserPermission { get; set; }
+        
+        [DispId(173)]
+        string SealCode { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(174)]
+        bool PrintWaterMark { get; set; }
+        
+        [DispId(175)]
+        bool ControlPrintWaterMark { get; set; }
+        
+        [DispId(176)]
+        int PermissionPrintFlag { get; set; }
+        
+        [DispId(180)]
+        string RoleName { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(184)]
+        bool FullScreenButtonVisible { get; set; }
+        
+        [DispId(185)]
+        bool FinishBeforeSignVisible { get; set; }
+        
+        [DispId(186)]
+        bool DeleteBeforeSignVisible { get; set; }
+        
+        [DispId(194)]
+        bool AnnotGraphListButtonVisible { get; set; }
+        
+        [DispId(196)]
+        bool OpenOrSaveShowProgress { get; set; }
+        
+        [DispId(198)]
+        bool CorrelativePDFVisible { get; set; }
+        
+        [DispId(199)]
+        bool CorrelativePDFDeleteVisible { get; set; }
+        
+        [DispId(203)]
+        bool GetSealImageShowProgress { get; set; }
+        
+        [DispId(205)]
+        int AmbiguityPercent { get; set; }
+        
+        [DispId(208)]
+        bool DisplayAnnotSequenceNum { get; set; }
+        
+        [DispId(214)]
+        bool DisplayAnnotTipWndDlg { get; set; }
+        
+        [DispId(215)]
+        bool SaveEmptyContentAnnot { get; set; }
+        
+        [DispId(216)]
+        int SignHandleAnnotType { get; set; }
+        
+        [DispId(223)]
+        bool IsWorldGuard { get; set; }
+        
+        [DispId(224)]
+        string WorldGuard { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        
+        [DispId(225)]
+        string LastDeletedSignInfo { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+    }
+    
+    /// <summary>
+    /// The control's coclass interface. It carries the Guid of _DiWebPDFEditor, and CoClass makes
+    /// "new iWebPDFEditor()" create iWebPDFEditorClass.
+    /// </summary>
+    [ComImport()]
+    [Guid("8CA02B6F-5A5B-4E74-A468-76BB05741826")]
+    [CoClass(typeof(iWebPDFEditorClass))]
+    public interface iWebPDFEditor : _DiWebPDFEditor, _DiWebPDFEditorEvents_Event
+    {
     }
 }
 #pragma warning restore CS1591
