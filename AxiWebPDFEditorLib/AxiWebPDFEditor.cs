@@ -2146,13 +2146,11 @@ namespace AxiWebPDFEditorLib
 		/// </summary>
 		public virtual int AddSealEx(int signType, int startPage, int endPage, int mode, string pos, string sealCode, string posList)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("AddSealEx", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.AddSealEx(signType, startPage, endPage, mode, pos, sealCode, posList);
-			return result;
+			return ocx.AddSealEx(signType, startPage, endPage, mode, pos, sealCode, posList);
 		}
 
 		public virtual void PrintInsertWater(string sPageRange, int nCopies, int nWaterType, int nLeft, int nTop)
@@ -2175,134 +2173,110 @@ namespace AxiWebPDFEditorLib
 
 		public virtual int HandPictureAtTouchMonitorForTranscribe(string imageFilePath, string copyText, string tipsText, int lineLen)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("HandPictureAtTouchMonitorForTranscribe", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.HandPictureAtTouchMonitorForTranscribe(imageFilePath, copyText, tipsText, lineLen);
-			return result;
+			return ocx.HandPictureAtTouchMonitorForTranscribe(imageFilePath, copyText, tipsText, lineLen);
 		}
 
 		public virtual int HandSignPicAtTouchMonitor(string imageFilePath, string tipsText)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("HandSignPicAtTouchMonitor", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.HandSignPicAtTouchMonitor(imageFilePath, tipsText);
-			return result;
+			return ocx.HandSignPicAtTouchMonitor(imageFilePath, tipsText);
 		}
 
 		public virtual int AddImagePfxFile(string datBase64, int insertType, string imageData, int startPage, int endPage, int posMode, string position, int width, int height)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("AddImagePfxFile", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.AddImagePfxFile(datBase64, insertType, imageData, startPage, endPage, posMode, position, width, height);
-			return result;
+			return ocx.AddImagePfxFile(datBase64, insertType, imageData, startPage, endPage, posMode, position, width, height);
 		}
 
 		public virtual string GetPageByPoint(int x, int y, int w, int h)
 		{
-			string result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("GetPageByPoint", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.GetPageByPoint(x, y, w, h);
-			return result;
+			return ocx.GetPageByPoint(x, y, w, h);
 		}
 
 		public virtual string GetLastCreatedSignInfo(int type)
 		{
-			string result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("GetLastCreatedSignInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.GetLastCreatedSignInfo(type);
-			return result;
+			return ocx.GetLastCreatedSignInfo(type);
 		}
 
 		public virtual string GetAllSignSubjectFields()
 		{
-			string result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("GetAllSignSubjectFields", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.GetAllSignSubjectFields();
-			return result;
+			return ocx.GetAllSignSubjectFields();
 		}
 
 		public virtual object SaveToECM(string strFilePath, string strInfoList)
 		{
-			object result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("SaveToECM", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.SaveToECM(strFilePath, strInfoList);
-			return result;
+			return ocx.SaveToECM(strFilePath, strInfoList);
 		}
 
 		public virtual string SaveReceiptInfo(string data)
 		{
-			string result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("SaveReceiptInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.SaveReceiptInfo(data);
-			return result;
+			return ocx.SaveReceiptInfo(data);
 		}
 
 		public virtual string CryptoSTR(int cryptoMode, string cryptoData)
 		{
-			string result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("CryptoSTR", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.CryptoSTR(cryptoMode, cryptoData);
-			return result;
+			return ocx.CryptoSTR(cryptoMode, cryptoData);
 		}
 
 		public virtual string SignPdfByVoucherID(string xMLData)
 		{
-			string result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("SignPdfByVoucherID", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.SignPdfByVoucherID(xMLData);
-			return result;
+			return ocx.SignPdfByVoucherID(xMLData);
 		}
 
 		public virtual int PrintBlackSign(string lID)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("PrintBlackSign", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.PrintBlackSign(lID);
-			return result;
+			return ocx.PrintBlackSign(lID);
 		}
 
 		public virtual int SaveBlackPDF(string lID, string isHistory)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("SaveBlackPDF", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.SaveBlackPDF(lID, isHistory);
-			return result;
+			return ocx.SaveBlackPDF(lID, isHistory);
 		}
 
 		public virtual void AddSampleSeal(int sampleType, int addType, int signType, int startPage, int endPage, string sealCode)
@@ -2325,79 +2299,65 @@ namespace AxiWebPDFEditorLib
 
 		public virtual int SaveBlackPDFEX(string voucherID, string versionName, string oRG_ID, string fileName)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("SaveBlackPDFEX", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.SaveBlackPDFEX(voucherID, versionName, oRG_ID, fileName);
-			return result;
+			return ocx.SaveBlackPDFEX(voucherID, versionName, oRG_ID, fileName);
 		}
 
 		public virtual int InsertAnnotEX(string annotId)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("InsertAnnotEX", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.InsertAnnotEX(annotId);
-			return result;
+			return ocx.InsertAnnotEX(annotId);
 		}
 
 		public virtual string GetAnnotUser()
 		{
-			string result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("GetAnnotUser", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.GetAnnotUser();
-			return result;
+			return ocx.GetAnnotUser();
 		}
 
 		public virtual bool CreateCustomToolbar(string toolbarName, int toolbarId)
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("CreateCustomToolbar", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.CreateCustomToolbar(toolbarName, toolbarId);
-			return result;
+			return ocx.CreateCustomToolbar(toolbarName, toolbarId);
 		}
 
 		public virtual bool InsertCustomButton(int toolbarId, int pos, string buttonName, int buttonId, int buttonIconId)
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("InsertCustomButton", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.InsertCustomButton(toolbarId, pos, buttonName, buttonId, buttonIconId);
-			return result;
+			return ocx.InsertCustomButton(toolbarId, pos, buttonName, buttonId, buttonIconId);
 		}
 
 		public virtual int InsertCustomSeprator(int toolbarId, int pos)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("InsertCustomSeprator", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.InsertCustomSeprator(toolbarId, pos);
-			return result;
+			return ocx.InsertCustomSeprator(toolbarId, pos);
 		}
 
 		public virtual int AnnotVisible(bool visible)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("AnnotVisible", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.AnnotVisible(visible);
-			return result;
+			return ocx.AnnotVisible(visible);
 		}
 
 		/// <summary>
@@ -2415,13 +2375,11 @@ namespace AxiWebPDFEditorLib
 
 		public virtual bool EnableCustomButton(int uId, bool flag)
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("EnableCustomButton", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.EnableCustomButton(uId, flag);
-			return result;
+			return ocx.EnableCustomButton(uId, flag);
 		}
 
 		public virtual void EnableMulDocTabClose(bool bEnable)
@@ -2453,24 +2411,20 @@ namespace AxiWebPDFEditorLib
 
 		public virtual bool SetCustomButtonVisible(int uId, bool flag)
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("SetCustomButtonVisible", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.SetCustomButtonVisible(uId, flag);
-			return result;
+			return ocx.SetCustomButtonVisible(uId, flag);
 		}
 
 		public virtual int HandPictureAtTouchMonitor(int startPage, int endPage, int posMode, string position, int width, int height)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("HandPictureAtTouchMonitor", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.HandPictureAtTouchMonitor(startPage, endPage, posMode, position, width, height);
-			return result;
+			return ocx.HandPictureAtTouchMonitor(startPage, endPage, posMode, position, width, height);
 		}
 
 		public virtual void Alert(string message)
@@ -2484,57 +2438,47 @@ namespace AxiWebPDFEditorLib
 
 		public virtual bool SaveToWebCk(string sUrl)
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("SaveToWebCk", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.SaveToWebCk(sUrl);
-			return result;
+			return ocx.SaveToWebCk(sUrl);
 		}
 
 		public virtual bool MergePDF(string xMLPDFPath)
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("MergePDF", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.MergePDF(xMLPDFPath);
-			return result;
+			return ocx.MergePDF(xMLPDFPath);
 		}
 
 		public virtual bool CorrelativePDF()
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("CorrelativePDF", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.CorrelativePDF();
-			return result;
+			return ocx.CorrelativePDF();
 		}
 
 		public virtual int AddPfxMultPageSeal(string id, int signType, int sealPages, int y, int layout, bool bSignAllPage, string sealCode)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("AddPfxMultPageSeal", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.AddPfxMultPageSeal(id, signType, sealPages, y, layout, bSignAllPage, sealCode);
-			return result;
+			return ocx.AddPfxMultPageSeal(id, signType, sealPages, y, layout, bSignAllPage, sealCode);
 		}
 
 		public virtual int AddPfxFileMultPageSeal(string datBase64, int signType, int sealPages, int y, int layout, bool bSignAllPage, string sealCode)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("AddPfxFileMultPageSeal", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.AddPfxFileMultPageSeal(datBase64, signType, sealPages, y, layout, bSignAllPage, sealCode);
-			return result;
+			return ocx.AddPfxFileMultPageSeal(datBase64, signType, sealPages, y, layout, bSignAllPage, sealCode);
 		}
 
 		/// <summary>
@@ -2543,24 +2487,20 @@ namespace AxiWebPDFEditorLib
 		/// </summary>
 		public virtual bool LoadFromString(ref byte fileString, int fileStringLen)
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("LoadFromString", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.LoadFromString(ref fileString, fileStringLen);
-			return result;
+			return ocx.LoadFromString(ref fileString, fileStringLen);
 		}
 
 		public virtual bool ConvertToBlackSignSave(string fileName, int lType, string defDir, string defFileName)
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("ConvertToBlackSignSave", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.ConvertToBlackSignSave(fileName, lType, defDir, defFileName);
-			return result;
+			return ocx.ConvertToBlackSignSave(fileName, lType, defDir, defFileName);
 		}
 
 		/// <summary>
@@ -2578,79 +2518,65 @@ namespace AxiWebPDFEditorLib
 
 		public virtual int InsertImageEx2(int insertType, string imageData, int startPage, int endPage, int mode, string pos, string sealCode, int width, int heigth)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("InsertImageEx2", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.InsertImageEx2(insertType, imageData, startPage, endPage, mode, pos, sealCode, width, heigth);
-			return result;
+			return ocx.InsertImageEx2(insertType, imageData, startPage, endPage, mode, pos, sealCode, width, heigth);
 		}
 
 		public virtual string SealDataByHash(string fileHash)
 		{
-			string result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("SealDataByHash", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.SealDataByHash(fileHash);
-			return result;
+			return ocx.SealDataByHash(fileHash);
 		}
 
 		public virtual int AddTempPfxSeal(string certInfo, int startPage, int endPage, int mode, string pos)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("AddTempPfxSeal", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.AddTempPfxSeal(certInfo, startPage, endPage, mode, pos);
-			return result;
+			return ocx.AddTempPfxSeal(certInfo, startPage, endPage, mode, pos);
 		}
 
 		public virtual int AddBatchPageSeal(int signType, string pageRange, int mode, string pos, string sealCode)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("AddBatchPageSeal", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.AddBatchPageSeal(signType, pageRange, mode, pos, sealCode);
-			return result;
+			return ocx.AddBatchPageSeal(signType, pageRange, mode, pos, sealCode);
 		}
 
 		public virtual bool FillTextField(string fieldName, string fieldValue, bool bInsertText)
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("FillTextField", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.FillTextField(fieldName, fieldValue, bInsertText);
-			return result;
+			return ocx.FillTextField(fieldName, fieldValue, bInsertText);
 		}
 
 		public virtual bool FillTextFieldEx(string fieldName, string fieldValue, int fontSize, int fontColorR, int fontColorG, int fontColorB, int fontStyle, bool bInsertText)
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("FillTextFieldEx", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.FillTextFieldEx(fieldName, fieldValue, fontSize, fontColorR, fontColorG, fontColorB, fontStyle, bInsertText);
-			return result;
+			return ocx.FillTextFieldEx(fieldName, fieldValue, fontSize, fontColorR, fontColorG, fontColorB, fontStyle, bInsertText);
 		}
 
 		public virtual bool OpenFillFormFile(string resourceTXTBase64, string tempType)
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("OpenFillFormFile", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.OpenFillFormFile(resourceTXTBase64, tempType);
-			return result;
+			return ocx.OpenFillFormFile(resourceTXTBase64, tempType);
 		}
 
 		public virtual void SignToolbarByIndexEX(int iIndex, bool bShow)
@@ -2673,24 +2599,20 @@ namespace AxiWebPDFEditorLib
 
 		public virtual bool InsertImage(int page, string imageFileName, int x, int y, int width, int height)
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("InsertImage", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.InsertImage(page, imageFileName, x, y, width, height);
-			return result;
+			return ocx.InsertImage(page, imageFileName, x, y, width, height);
 		}
 
 		public virtual int AddPfxSealFromIeStr(string strInput, int startPage, int endPage, int posMode, string position, string certFilter, string fName, int fSize, int fColor)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("AddPfxSealFromIeStr", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.AddPfxSealFromIeStr(strInput, startPage, endPage, posMode, position, certFilter, fName, fSize, fColor);
-			return result;
+			return ocx.AddPfxSealFromIeStr(strInput, startPage, endPage, posMode, position, certFilter, fName, fSize, fColor);
 		}
 
 		public virtual void SignToolbarByIndexBefore(int iIndex, bool bShow)
@@ -2713,112 +2635,92 @@ namespace AxiWebPDFEditorLib
 
 		public virtual int SignVerify(int verifyMode)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("SignVerify", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.SignVerify(verifyMode);
-			return result;
+			return ocx.SignVerify(verifyMode);
 		}
 
 		public virtual bool AddBeforeSignPosition(int signType)
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("AddBeforeSignPosition", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.AddBeforeSignPosition(signType);
-			return result;
+			return ocx.AddBeforeSignPosition(signType);
 		}
 
 		public virtual bool AgainView()
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("AgainView", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.AgainView();
-			return result;
+			return ocx.AgainView();
 		}
 
 		public virtual bool TakeOutSignSave(string fileName, int lType, string defDir, string defFileName)
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("TakeOutSignSave", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.TakeOutSignSave(fileName, lType, defDir, defFileName);
-			return result;
+			return ocx.TakeOutSignSave(fileName, lType, defDir, defFileName);
 		}
 
 		public virtual int AddImage(int signType, int startPage, int endPage, int mode, string pos, string sealCode)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("AddImage", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.AddImage(signType, startPage, endPage, mode, pos, sealCode);
-			return result;
+			return ocx.AddImage(signType, startPage, endPage, mode, pos, sealCode);
 		}
 
 		public virtual int AddPfxFileSeal(string datBase64, int signType, int startPage, int endPage, int mode, string pos)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("AddPfxFileSeal", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.AddPfxFileSeal(datBase64, signType, startPage, endPage, mode, pos);
-			return result;
+			return ocx.AddPfxFileSeal(datBase64, signType, startPage, endPage, mode, pos);
 		}
 
 		public virtual int HandSignPfxFile(string datBase64, int startPage, int endPage, int posMode, string position, int width, int height)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("HandSignPfxFile", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.HandSignPfxFile(datBase64, startPage, endPage, posMode, position, width, height);
-			return result;
+			return ocx.HandSignPfxFile(datBase64, startPage, endPage, posMode, position, width, height);
 		}
 
 		public virtual int HandSignAtTouchMonitorPfxFile(string datBase64, int startPage, int endPage, int posMode, string position, int width, int height)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("HandSignAtTouchMonitorPfxFile", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.HandSignAtTouchMonitorPfxFile(datBase64, startPage, endPage, posMode, position, width, height);
-			return result;
+			return ocx.HandSignAtTouchMonitorPfxFile(datBase64, startPage, endPage, posMode, position, width, height);
 		}
 
 		public virtual int AddPfxSealFromIeImage(int imageType, string imageFile, int startPage, int endPage, int posMode, string position, string certFilter)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("AddPfxSealFromIeImage", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.AddPfxSealFromIeImage(imageType, imageFile, startPage, endPage, posMode, position, certFilter);
-			return result;
+			return ocx.AddPfxSealFromIeImage(imageType, imageFile, startPage, endPage, posMode, position, certFilter);
 		}
 
 		public virtual string GetSignaturesInfo()
 		{
-			string result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("GetSignaturesInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.GetSignaturesInfo();
-			return result;
+			return ocx.GetSignaturesInfo();
 		}
 
 		public virtual void StartPositioning(int signType, string signCode, string signText)
@@ -2832,35 +2734,29 @@ namespace AxiWebPDFEditorLib
 
 		public virtual string GetPositioning()
 		{
-			string result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("GetPositioning", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.GetPositioning();
-			return result;
+			return ocx.GetPositioning();
 		}
 
 		public virtual int InsertImageEx(int insertType, string imageData, int startPage, int endPage, int mode, string pos, string sealCode)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("InsertImageEx", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.InsertImageEx(insertType, imageData, startPage, endPage, mode, pos, sealCode);
-			return result;
+			return ocx.InsertImageEx(insertType, imageData, startPage, endPage, mode, pos, sealCode);
 		}
 
 		public virtual string GetTouchMonitorImageBASE64()
 		{
-			string result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("GetTouchMonitorImageBASE64", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.GetTouchMonitorImageBASE64();
-			return result;
+			return ocx.GetTouchMonitorImageBASE64();
 		}
 
 		public virtual void SetScrollBarVisible(bool bShow)
@@ -2883,13 +2779,11 @@ namespace AxiWebPDFEditorLib
 
 		public virtual string PDFSearchDataEX(int startPage, int endPage, string searchData)
 		{
-			string result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("PDFSearchDataEX", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.PDFSearchDataEX(startPage, endPage, searchData);
-			return result;
+			return ocx.PDFSearchDataEX(startPage, endPage, searchData);
 		}
 
 		public virtual void FilePrintSet()
@@ -2903,57 +2797,47 @@ namespace AxiWebPDFEditorLib
 
 		public virtual string OpenHtmlPDF(int openMode, string fileData, string fileName)
 		{
-			string result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("OpenHtmlPDF", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.OpenHtmlPDF(openMode, fileData, fileName);
-			return result;
+			return ocx.OpenHtmlPDF(openMode, fileData, fileName);
 		}
 
 		public virtual int AddXMLSealVoucher(string iDXML, string code)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("AddXMLSealVoucher", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.AddXMLSealVoucher(iDXML, code);
-			return result;
+			return ocx.AddXMLSealVoucher(iDXML, code);
 		}
 
 		public virtual int PrintEx(int nAllowCopies, bool bDisableVitualPrinter)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("PrintEx", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.PrintEx(nAllowCopies, bDisableVitualPrinter);
-			return result;
+			return ocx.PrintEx(nAllowCopies, bDisableVitualPrinter);
 		}
 
 		public virtual int AddSealMultiClient(int signType, int startPage, int endPage, int mode, string pos, string sealCode)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("AddSealMultiClient", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.AddSealMultiClient(signType, startPage, endPage, mode, pos, sealCode);
-			return result;
+			return ocx.AddSealMultiClient(signType, startPage, endPage, mode, pos, sealCode);
 		}
 
 		public virtual int FinishMultiClientSign()
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("FinishMultiClientSign", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.FinishMultiClientSign();
-			return result;
+			return ocx.FinishMultiClientSign();
 		}
 
 		/// <summary>
@@ -2962,24 +2846,20 @@ namespace AxiWebPDFEditorLib
 		/// </summary>
 		public virtual int RenderToDc(int pDc, int iLeft, int iTop, int iWidth, int iHeight)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("RenderToDc", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.RenderToDc(pDc, iLeft, iTop, iWidth, iHeight);
-			return result;
+			return ocx.RenderToDc(pDc, iLeft, iTop, iWidth, iHeight);
 		}
 
 		public virtual int HandSignAtTouchMonitor(int startPage, int endPage, int posMode, string position, int width, int height)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("HandSignAtTouchMonitor", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.HandSignAtTouchMonitor(startPage, endPage, posMode, position, width, height);
-			return result;
+			return ocx.HandSignAtTouchMonitor(startPage, endPage, posMode, position, width, height);
 		}
 
 		public virtual void ScrollView(int iType)
@@ -2993,211 +2873,173 @@ namespace AxiWebPDFEditorLib
 
 		public virtual int HandSignAtTouchMonitorPfx(string id, int startPage, int endPage, int posMode, string position, int width, int height)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("HandSignAtTouchMonitorPfx", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.HandSignAtTouchMonitorPfx(id, startPage, endPage, posMode, position, width, height);
-			return result;
+			return ocx.HandSignAtTouchMonitorPfx(id, startPage, endPage, posMode, position, width, height);
 		}
 
 		public virtual int HandSign(int startPage, int endPage, int posMode, string position, int width, int height)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("HandSign", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.HandSign(startPage, endPage, posMode, position, width, height);
-			return result;
+			return ocx.HandSign(startPage, endPage, posMode, position, width, height);
 		}
 
 		public virtual int HandSignPfx(string id, int startPage, int endPage, int posMode, string position, int width, int height)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("HandSignPfx", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.HandSignPfx(id, startPage, endPage, posMode, position, width, height);
-			return result;
+			return ocx.HandSignPfx(id, startPage, endPage, posMode, position, width, height);
 		}
 
 		public virtual int AddFingerPrint(int startPage, int endPage, int posMode, string position, int width, int height, bool bSign)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("AddFingerPrint", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.AddFingerPrint(startPage, endPage, posMode, position, width, height, bSign);
-			return result;
+			return ocx.AddFingerPrint(startPage, endPage, posMode, position, width, height, bSign);
 		}
 
 		public virtual int AddFingerPrintPfx(string id, int startPage, int endPage, int posMode, string position, int width, int height)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("AddFingerPrintPfx", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.AddFingerPrintPfx(id, startPage, endPage, posMode, position, width, height);
-			return result;
+			return ocx.AddFingerPrintPfx(id, startPage, endPage, posMode, position, width, height);
 		}
 
 		public virtual int ExtractTextFromPdf(string pdfFileName, string txtFileName)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("ExtractTextFromPdf", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.ExtractTextFromPdf(pdfFileName, txtFileName);
-			return result;
+			return ocx.ExtractTextFromPdf(pdfFileName, txtFileName);
 		}
 
 		public virtual int AddPfxSealFromIE(string id, int signType, int startPage, int endPage, int mode, string pos, string sealCode, string certFilter)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("AddPfxSealFromIE", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.AddPfxSealFromIE(id, signType, startPage, endPage, mode, pos, sealCode, certFilter);
-			return result;
+			return ocx.AddPfxSealFromIE(id, signType, startPage, endPage, mode, pos, sealCode, certFilter);
 		}
 
 		public virtual string GetVersionInfo()
 		{
-			string result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("GetVersionInfo", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.GetVersionInfo();
-			return result;
+			return ocx.GetVersionInfo();
 		}
 
 		public virtual string GetDocumentPathName()
 		{
-			string result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("GetDocumentPathName", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.GetDocumentPathName();
-			return result;
+			return ocx.GetDocumentPathName();
 		}
 
 		public virtual bool GotoBookMark(string sBookMarkName)
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("GotoBookMark", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.GotoBookMark(sBookMarkName);
-			return result;
+			return ocx.GotoBookMark(sBookMarkName);
 		}
 
 		public virtual bool AddBookMark(int nPage, int iPos, string pValue)
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("AddBookMark", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.AddBookMark(nPage, iPos, pValue);
-			return result;
+			return ocx.AddBookMark(nPage, iPos, pValue);
 		}
 
 		public virtual bool LoadFileWithSignData(string oldPDFData, string sealData)
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("LoadFileWithSignData", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.LoadFileWithSignData(oldPDFData, sealData);
-			return result;
+			return ocx.LoadFileWithSignData(oldPDFData, sealData);
 		}
 
 		public virtual bool PDFSearchData(string searchData)
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("PDFSearchData", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.PDFSearchData(searchData);
-			return result;
+			return ocx.PDFSearchData(searchData);
 		}
 
 		public virtual string GetKeyID()
 		{
-			string result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("GetKeyID", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.GetKeyID();
-			return result;
+			return ocx.GetKeyID();
 		}
 
 		public virtual string GetSignImage(int iType)
 		{
-			string result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("GetSignImage", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.GetSignImage(iType);
-			return result;
+			return ocx.GetSignImage(iType);
 		}
 
 		public virtual bool InsertAllAnnot()
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("InsertAllAnnot", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.InsertAllAnnot();
-			return result;
+			return ocx.InsertAllAnnot();
 		}
 
 		public virtual int AddPDFCode(int codeType, int startPage, int endPage, int posMode, string position, string barCodeData, int width, int height)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("AddPDFCode", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.AddPDFCode(codeType, startPage, endPage, posMode, position, barCodeData, width, height);
-			return result;
+			return ocx.AddPDFCode(codeType, startPage, endPage, posMode, position, barCodeData, width, height);
 		}
 
 		public virtual bool ShieldData(string data, string chars)
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("ShieldData", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.ShieldData(data, chars);
-			return result;
+			return ocx.ShieldData(data, chars);
 		}
 
 		public virtual bool MergeFile(string sourcePDF, string originPDF)
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("MergeFile", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.MergeFile(sourcePDF, originPDF);
-			return result;
+			return ocx.MergeFile(sourcePDF, originPDF);
 		}
 
 		public virtual void SetAnnotUser(string userName, string userID)
@@ -3211,46 +3053,38 @@ namespace AxiWebPDFEditorLib
 
 		public virtual bool PDFRotate(int rotation)
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("PDFRotate", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.PDFRotate(rotation);
-			return result;
+			return ocx.PDFRotate(rotation);
 		}
 
 		public virtual bool DeleteBookMark(string bookMarkName)
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("DeleteBookMark", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.DeleteBookMark(bookMarkName);
-			return result;
+			return ocx.DeleteBookMark(bookMarkName);
 		}
 
 		public virtual string GetAnnotData()
 		{
-			string result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("GetAnnotData", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.GetAnnotData();
-			return result;
+			return ocx.GetAnnotData();
 		}
 
 		public virtual bool SetAnnotData(int currentPos, int isInsert, string annotData)
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("SetAnnotData", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.SetAnnotData(currentPos, isInsert, annotData);
-			return result;
+			return ocx.SetAnnotData(currentPos, isInsert, annotData);
 		}
 
 		public virtual void SetLanguage(int language)
@@ -3264,13 +3098,11 @@ namespace AxiWebPDFEditorLib
 
 		public virtual bool MergeSeal(string sealData)
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("MergeSeal", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.MergeSeal(sealData);
-			return result;
+			return ocx.MergeSeal(sealData);
 		}
 
 		/// <summary>
@@ -3288,46 +3120,38 @@ namespace AxiWebPDFEditorLib
 
 		public virtual bool LoadFromFile(string fileName)
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("LoadFromFile", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.LoadFromFile(fileName);
-			return result;
+			return ocx.LoadFromFile(fileName);
 		}
 
 		public virtual bool LoadFromWeb(string sUrl)
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("LoadFromWeb", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.LoadFromWeb(sUrl);
-			return result;
+			return ocx.LoadFromWeb(sUrl);
 		}
 
 		public virtual bool SaveAs(string fileName, int lType, string defDir, string defFileName)
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("SaveAs", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.SaveAs(fileName, lType, defDir, defFileName);
-			return result;
+			return ocx.SaveAs(fileName, lType, defDir, defFileName);
 		}
 
 		public virtual bool SaveToWeb(string sUrl)
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("SaveToWeb", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.SaveToWeb(sUrl);
-			return result;
+			return ocx.SaveToWeb(sUrl);
 		}
 
 		/// <summary>
@@ -3345,13 +3169,11 @@ namespace AxiWebPDFEditorLib
 
 		public virtual int AddSeal(int signType, int startPage, int endPage, int mode, string pos, string sealCode)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("AddSeal", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.AddSeal(signType, startPage, endPage, mode, pos, sealCode);
-			return result;
+			return ocx.AddSeal(signType, startPage, endPage, mode, pos, sealCode);
 		}
 
 		public virtual void CloseRead()
@@ -3365,13 +3187,11 @@ namespace AxiWebPDFEditorLib
 
 		public virtual bool DeletePages(int startPage, int endPage)
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("DeletePages", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.DeletePages(startPage, endPage);
-			return result;
+			return ocx.DeletePages(startPage, endPage);
 		}
 
 		public virtual void GotoFirstPage()
@@ -3412,101 +3232,83 @@ namespace AxiWebPDFEditorLib
 
 		public virtual int InsertMoveText(string strInput, int startPage, int endPage, int posMode, string position, string fName, int fSize, int fColor, bool bSign)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("InsertMoveText", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.InsertMoveText(strInput, startPage, endPage, posMode, position, fName, fSize, fColor, bSign);
-			return result;
+			return ocx.InsertMoveText(strInput, startPage, endPage, posMode, position, fName, fSize, fColor, bSign);
 		}
 
 		public virtual bool Save()
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("Save", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.Save();
-			return result;
+			return ocx.Save();
 		}
 
 		public virtual bool InsertPages(string fileName, int insertPos, int startPage, int endPage)
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("InsertPages", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.InsertPages(fileName, insertPos, startPage, endPage);
-			return result;
+			return ocx.InsertPages(fileName, insertPos, startPage, endPage);
 		}
 
 		public virtual bool OpenFileByBase64(string fileBase64)
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("OpenFileByBase64", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.OpenFileByBase64(fileBase64);
-			return result;
+			return ocx.OpenFileByBase64(fileBase64);
 		}
 
 		public virtual int InsertMoveTextByDlg(int page, int x, int y, int width, int height, string fName, int fSize, int fColor, bool canMove, bool showTool)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("InsertMoveTextByDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.InsertMoveTextByDlg(page, x, y, width, height, fName, fSize, fColor, canMove, showTool);
-			return result;
+			return ocx.InsertMoveTextByDlg(page, x, y, width, height, fName, fSize, fColor, canMove, showTool);
 		}
 
 		public virtual bool ShowSignDlg(int uType, string sParam)
 		{
-			bool result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("ShowSignDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.ShowSignDlg(uType, sParam);
-			return result;
+			return ocx.ShowSignDlg(uType, sParam);
 		}
 
 		public virtual int GetSignCount()
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("GetSignCount", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.GetSignCount();
-			return result;
+			return ocx.GetSignCount();
 		}
 
 		public virtual int InsertText(string sText, int page, int x, int y, int width, int height, bool bEdit)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("InsertText", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.InsertText(sText, page, x, y, width, height, bEdit);
-			return result;
+			return ocx.InsertText(sText, page, x, y, width, height, bEdit);
 		}
 
 		public virtual int FinishInsertText()
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("FinishInsertText", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.FinishInsertText();
-			return result;
+			return ocx.FinishInsertText();
 		}
 
 		public virtual void SignToolbarByIndex(int iIndex, bool bShow)
@@ -3520,24 +3322,20 @@ namespace AxiWebPDFEditorLib
 
 		public virtual int AddPfxSeal(string id, int signType, int startPage, int endPage, int mode, string pos, string sealCode)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("AddPfxSeal", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.AddPfxSeal(id, signType, startPage, endPage, mode, pos, sealCode);
-			return result;
+			return ocx.AddPfxSeal(id, signType, startPage, endPage, mode, pos, sealCode);
 		}
 
 		public virtual int InsertMoveTextPfx(string id, string strInput, int startPage, int endPage, int posMode, string position, string fName, int fSize, int color, bool bSign)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("InsertMoveTextPfx", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.InsertMoveTextPfx(id, strInput, startPage, endPage, posMode, position, fName, fSize, color, bSign);
-			return result;
+			return ocx.InsertMoveTextPfx(id, strInput, startPage, endPage, posMode, position, fName, fSize, color, bSign);
 		}
 
 		public virtual void SetBackColor(int r, int g, int b)
@@ -3560,24 +3358,20 @@ namespace AxiWebPDFEditorLib
 
 		public virtual int SetSignServer(string sSignServer)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("SetSignServer", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.SetSignServer(sSignServer);
-			return result;
+			return ocx.SetSignServer(sSignServer);
 		}
 
 		public virtual int AddMultPageSeal(int signType, int sealPages, int y, int layout, bool bSignAllPage, string sealCode)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("AddMultPageSeal", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.AddMultPageSeal(signType, sealPages, y, layout, bSignAllPage, sealCode);
-			return result;
+			return ocx.AddMultPageSeal(signType, sealPages, y, layout, bSignAllPage, sealCode);
 		}
 
 		public virtual void ZoomIn()
@@ -3600,13 +3394,11 @@ namespace AxiWebPDFEditorLib
 
 		public virtual int InsertWaterMark(int page, int posMode, string position, int type, bool bSign)
 		{
-			int result;
 			if (ocx == null)
 			{
 				throw new AxHost.InvalidActiveXStateException("InsertWaterMark", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			result = ocx.InsertWaterMark(page, posMode, position, type, bSign);
-			return result;
+			return ocx.InsertWaterMark(page, posMode, position, type, bSign);
 		}
 
 		/// <summary>
