@@ -7,15 +7,14 @@ namespace iWebPDFEditorLib
     
     
     /// <summary>
-    /// Dispatch-only interface for the editor control. TypeLibType 4096 is the dispatchable flag,
-    /// and InterfaceType 2 is InterfaceIsIDispatch. Every call therefore goes through
+    /// Dispatch-only interface for the editor control, so every call goes through
     /// IDispatch::Invoke and is matched by its DispId, not by its position in this interface.
     /// Members can be reordered without effect. Each DispId must stay equal to the control's own
     /// dispatch id, or the call reaches a different member or fails. Gaps in the numbering are
     /// allowed.
     /// </summary>
-    [TypeLibType(4096)]
-    [InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("8CA02B6F-5A5B-4E74-A468-76BB05741826")]
     [ComImport()]
     public interface _DiWebPDFEditor

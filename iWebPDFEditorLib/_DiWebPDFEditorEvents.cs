@@ -10,8 +10,8 @@ namespace iWebPDFEditorLib
     /// </summary>
     [ComImport()]
     [Guid("6DC1BBA7-B483-4AE0-AC99-2582E88EA820")]
-    [TypeLibType(4096)]
-    [InterfaceType(2)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DiWebPDFEditorEvents
     {
         
@@ -105,7 +105,7 @@ namespace iWebPDFEditorLib
     /// routes these calls on the control's object to _DiWebPDFEditorEvents_EventProvider.
     /// </summary>
     [ComEventInterface(typeof(_DiWebPDFEditorEvents), typeof(_DiWebPDFEditorEvents_EventProvider))]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface _DiWebPDFEditorEvents_Event
     {

@@ -15,10 +15,8 @@ namespace iWebPDFEditorLib
 
         private void Init()
         {
-            IConnectionPoint tempConnectionPoint = null;
-            Guid tmpGuid = new Guid(0x6DC1BBA7, 0xB483, 0x4AE0, 0xAC, 0x99, 0x25, 0x82, 0xE8, 0x8E, 0xA8, 0x20);
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out tempConnectionPoint);
-            m_ConnectionPoint = (IConnectionPoint)tempConnectionPoint;
+            Guid tmpGuid = typeof(_DiWebPDFEditorEvents).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref tmpGuid, out m_ConnectionPoint);
             m_aEventSinkHelpers = new ArrayList();
         }
         public void add_SignFinish(_DiWebPDFEditorEvents_SignFinishEventHandler EventSink)
