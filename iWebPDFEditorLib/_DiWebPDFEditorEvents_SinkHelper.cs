@@ -1,6 +1,5 @@
 namespace iWebPDFEditorLib
 {
-	using iWebPDFEditorLib;
 	using System.Runtime.InteropServices;
 	using System.Runtime.InteropServices.ComTypes;
 
@@ -41,62 +40,56 @@ namespace iWebPDFEditorLib
 		/// Each event method runs the handler on the calling thread and returns nothing to the
 		/// control, so an exception from the handler goes back to the control's call.
 		/// </summary>
-		public void SignFinish(string a)
+		public void SignFinish(string bSucceed)
 		{
 			// The field is read twice, so a handler cleared on another thread between the check
 			// and the call could cause a NullReferenceException.
 			if (m_SignFinishDelegate != null)
 			{
-				m_SignFinishDelegate(a);
-				return;
+				m_SignFinishDelegate(bSucceed);
 			}
 		}
 
-		public void DeleteSignFinish(string a)
+		public void DeleteSignFinish(string bSucceed)
 		{
 			if (m_DeleteSignFinishDelegate != null)
 			{
-				m_DeleteSignFinishDelegate(a);
-				return;
+				m_DeleteSignFinishDelegate(bSucceed);
 			}
 		}
 
-		public void OpenPDF(string a)
+		public void OpenPDF(string bSucceed)
 		{
 			if (m_OpenPDFDelegate != null)
 			{
-				m_OpenPDFDelegate(a);
-				return;
+				m_OpenPDFDelegate(bSucceed);
 			}
 		}
 
-		public void GotoBookMark(int a)
+		public void GotoBookMark(int page)
 		{
 			if (m_GotoBookMarkDelegate != null)
 			{
-				m_GotoBookMarkDelegate(a);
-				return;
+				m_GotoBookMarkDelegate(page);
 			}
 		}
 
 		/// <summary>
 		/// Page numbers arrive unsigned, so handlers never see a negative page.
 		/// </summary>
-		public void GoToPage(uint a)
+		public void GoToPage(uint page)
 		{
 			if (m_GoToPageDelegate != null)
 			{
-				m_GoToPageDelegate(a);
-				return;
+				m_GoToPageDelegate(page);
 			}
 		}
 
-		public void SkipPage(uint a)
+		public void SkipPage(uint page)
 		{
 			if (m_SkipPageDelegate != null)
 			{
-				m_SkipPageDelegate(a);
-				return;
+				m_SkipPageDelegate(page);
 			}
 		}
 
@@ -104,12 +97,11 @@ namespace iWebPDFEditorLib
 		/// The integer identifies the button and the string comes with it; both are passed through
 		/// unchanged.
 		/// </summary>
-		public void ClickedCustomButton(int a, string b)
+		public void ClickedCustomButton(int buttonUserId, string buttonName)
 		{
 			if (m_ClickedCustomButtonDelegate != null)
 			{
-				m_ClickedCustomButtonDelegate(a, b);
-				return;
+				m_ClickedCustomButtonDelegate(buttonUserId, buttonName);
 			}
 		}
 
@@ -122,7 +114,6 @@ namespace iWebPDFEditorLib
 			if (m_ChangeDocDelegate != null)
 			{
 				m_ChangeDocDelegate();
-				return;
 			}
 		}
 
@@ -131,7 +122,6 @@ namespace iWebPDFEditorLib
 			if (m_CloseDocDelegate != null)
 			{
 				m_CloseDocDelegate();
-				return;
 			}
 		}
 
@@ -140,7 +130,6 @@ namespace iWebPDFEditorLib
 			if (m_AddBeforeSignDelegate != null)
 			{
 				m_AddBeforeSignDelegate();
-				return;
 			}
 		}
 
@@ -149,7 +138,6 @@ namespace iWebPDFEditorLib
 			if (m_DeleteBeforeSignDelegate != null)
 			{
 				m_DeleteBeforeSignDelegate();
-				return;
 			}
 		}
 
@@ -158,7 +146,6 @@ namespace iWebPDFEditorLib
 			if (m_FinishBeforeSignDelegate != null)
 			{
 				m_FinishBeforeSignDelegate();
-				return;
 			}
 		}
 
@@ -167,43 +154,38 @@ namespace iWebPDFEditorLib
 			if (m_CloseLastTabDelegate != null)
 			{
 				m_CloseLastTabDelegate();
-				return;
 			}
 		}
 
-		public void Correlative(string a)
+		public void Correlative(string DocID)
 		{
 			if (m_CorrelativeDelegate != null)
 			{
-				m_CorrelativeDelegate(a);
-				return;
+				m_CorrelativeDelegate(DocID);
 			}
 		}
 
-		public void AnnotGUID(string a)
+		public void AnnotGUID(string guid)
 		{
 			if (m_AnnotGUIDDelegate != null)
 			{
-				m_AnnotGUIDDelegate(a);
-				return;
+				m_AnnotGUIDDelegate(guid);
 			}
 		}
 
-		public void SelectedAnnotGUID(string a)
+		public void SelectedAnnotGUID(string guid)
 		{
 			if (m_SelectedAnnotGUIDDelegate != null)
 			{
-				m_SelectedAnnotGUIDDelegate(a);
-				return;
+				m_SelectedAnnotGUIDDelegate(guid);
 			}
 		}
 
-		public void DeletedAnnotGUID(string a)
+		public void DeletedAnnotGUID(string guid)
 		{
 			if (m_DeletedAnnotGUIDDelegate != null)
 			{
-				m_DeletedAnnotGUIDDelegate(a);
-				return;
+				m_DeletedAnnotGUIDDelegate(guid);
 			}
 		}
 
