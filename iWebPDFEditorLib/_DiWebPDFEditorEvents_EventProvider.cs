@@ -29,9 +29,7 @@ namespace iWebPDFEditorLib
                     Init();
                 }
                 _DiWebPDFEditorEvents_SinkHelper oSinkHelper = new _DiWebPDFEditorEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSinkHelper, out cookie);
-                oSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSinkHelper, out oSinkHelper.m_dwCookie);
                 oSinkHelper.m_SignFinishDelegate = EventSink;
                 m_aEventSinkHelpers.Add(oSinkHelper);
             }
@@ -88,9 +86,7 @@ namespace iWebPDFEditorLib
                     Init();
                 }
                 _DiWebPDFEditorEvents_SinkHelper oSinkHelper = new _DiWebPDFEditorEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSinkHelper, out cookie);
-                oSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSinkHelper, out oSinkHelper.m_dwCookie);
                 oSinkHelper.m_DeleteSignFinishDelegate = EventSink;
                 m_aEventSinkHelpers.Add(oSinkHelper);
             }
@@ -147,9 +143,7 @@ namespace iWebPDFEditorLib
                     Init();
                 }
                 _DiWebPDFEditorEvents_SinkHelper oSinkHelper = new _DiWebPDFEditorEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSinkHelper, out cookie);
-                oSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSinkHelper, out oSinkHelper.m_dwCookie);
                 oSinkHelper.m_OpenPDFDelegate = EventSink;
                 m_aEventSinkHelpers.Add(oSinkHelper);
             }
@@ -206,9 +200,7 @@ namespace iWebPDFEditorLib
                     Init();
                 }
                 _DiWebPDFEditorEvents_SinkHelper oSinkHelper = new _DiWebPDFEditorEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSinkHelper, out cookie);
-                oSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSinkHelper, out oSinkHelper.m_dwCookie);
                 oSinkHelper.m_GotoBookMarkDelegate = EventSink;
                 m_aEventSinkHelpers.Add(oSinkHelper);
             }
@@ -265,9 +257,7 @@ namespace iWebPDFEditorLib
                     Init();
                 }
                 _DiWebPDFEditorEvents_SinkHelper oSinkHelper = new _DiWebPDFEditorEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSinkHelper, out cookie);
-                oSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSinkHelper, out oSinkHelper.m_dwCookie);
                 oSinkHelper.m_GoToPageDelegate = EventSink;
                 m_aEventSinkHelpers.Add(oSinkHelper);
             }
@@ -324,9 +314,7 @@ namespace iWebPDFEditorLib
                     Init();
                 }
                 _DiWebPDFEditorEvents_SinkHelper oSinkHelper = new _DiWebPDFEditorEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSinkHelper, out cookie);
-                oSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSinkHelper, out oSinkHelper.m_dwCookie);
                 oSinkHelper.m_SkipPageDelegate = EventSink;
                 m_aEventSinkHelpers.Add(oSinkHelper);
             }
@@ -383,9 +371,7 @@ namespace iWebPDFEditorLib
                     Init();
                 }
                 _DiWebPDFEditorEvents_SinkHelper oSinkHelper = new _DiWebPDFEditorEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSinkHelper, out cookie);
-                oSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSinkHelper, out oSinkHelper.m_dwCookie);
                 oSinkHelper.m_ClickedCustomButtonDelegate = EventSink;
                 m_aEventSinkHelpers.Add(oSinkHelper);
             }
@@ -442,9 +428,7 @@ namespace iWebPDFEditorLib
                     Init();
                 }
                 _DiWebPDFEditorEvents_SinkHelper oSinkHelper = new _DiWebPDFEditorEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSinkHelper, out cookie);
-                oSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSinkHelper, out oSinkHelper.m_dwCookie);
                 oSinkHelper.m_ChangeDocDelegate = EventSink;
                 m_aEventSinkHelpers.Add(oSinkHelper);
             }
@@ -501,9 +485,7 @@ namespace iWebPDFEditorLib
                     Init();
                 }
                 _DiWebPDFEditorEvents_SinkHelper oSinkHelper = new _DiWebPDFEditorEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSinkHelper, out cookie);
-                oSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSinkHelper, out oSinkHelper.m_dwCookie);
                 oSinkHelper.m_CloseDocDelegate = EventSink;
                 m_aEventSinkHelpers.Add(oSinkHelper);
             }
@@ -560,9 +542,7 @@ namespace iWebPDFEditorLib
                     Init();
                 }
                 _DiWebPDFEditorEvents_SinkHelper oSinkHelper = new _DiWebPDFEditorEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSinkHelper, out cookie);
-                oSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSinkHelper, out oSinkHelper.m_dwCookie);
                 oSinkHelper.m_AddBeforeSignDelegate = EventSink;
                 m_aEventSinkHelpers.Add(oSinkHelper);
             }
@@ -619,9 +599,7 @@ namespace iWebPDFEditorLib
                     Init();
                 }
                 _DiWebPDFEditorEvents_SinkHelper oSinkHelper = new _DiWebPDFEditorEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSinkHelper, out cookie);
-                oSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSinkHelper, out oSinkHelper.m_dwCookie);
                 oSinkHelper.m_DeleteBeforeSignDelegate = EventSink;
                 m_aEventSinkHelpers.Add(oSinkHelper);
             }
@@ -678,9 +656,7 @@ namespace iWebPDFEditorLib
                     Init();
                 }
                 _DiWebPDFEditorEvents_SinkHelper oSinkHelper = new _DiWebPDFEditorEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSinkHelper, out cookie);
-                oSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSinkHelper, out oSinkHelper.m_dwCookie);
                 oSinkHelper.m_FinishBeforeSignDelegate = EventSink;
                 m_aEventSinkHelpers.Add(oSinkHelper);
             }
@@ -737,9 +713,7 @@ namespace iWebPDFEditorLib
                     Init();
                 }
                 _DiWebPDFEditorEvents_SinkHelper oSinkHelper = new _DiWebPDFEditorEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSinkHelper, out cookie);
-                oSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSinkHelper, out oSinkHelper.m_dwCookie);
                 oSinkHelper.m_CloseLastTabDelegate = EventSink;
                 m_aEventSinkHelpers.Add(oSinkHelper);
             }
@@ -796,9 +770,7 @@ namespace iWebPDFEditorLib
                     Init();
                 }
                 _DiWebPDFEditorEvents_SinkHelper oSinkHelper = new _DiWebPDFEditorEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSinkHelper, out cookie);
-                oSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSinkHelper, out oSinkHelper.m_dwCookie);
                 oSinkHelper.m_CorrelativeDelegate = EventSink;
                 m_aEventSinkHelpers.Add(oSinkHelper);
             }
@@ -855,9 +827,7 @@ namespace iWebPDFEditorLib
                     Init();
                 }
                 _DiWebPDFEditorEvents_SinkHelper oSinkHelper = new _DiWebPDFEditorEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSinkHelper, out cookie);
-                oSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSinkHelper, out oSinkHelper.m_dwCookie);
                 oSinkHelper.m_AnnotGUIDDelegate = EventSink;
                 m_aEventSinkHelpers.Add(oSinkHelper);
             }
@@ -914,9 +884,7 @@ namespace iWebPDFEditorLib
                     Init();
                 }
                 _DiWebPDFEditorEvents_SinkHelper oSinkHelper = new _DiWebPDFEditorEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSinkHelper, out cookie);
-                oSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSinkHelper, out oSinkHelper.m_dwCookie);
                 oSinkHelper.m_SelectedAnnotGUIDDelegate = EventSink;
                 m_aEventSinkHelpers.Add(oSinkHelper);
             }
@@ -973,9 +941,7 @@ namespace iWebPDFEditorLib
                     Init();
                 }
                 _DiWebPDFEditorEvents_SinkHelper oSinkHelper = new _DiWebPDFEditorEvents_SinkHelper();
-                int cookie = 0;
-                m_ConnectionPoint.Advise(oSinkHelper, out cookie);
-                oSinkHelper.m_dwCookie = cookie;
+                m_ConnectionPoint.Advise(oSinkHelper, out oSinkHelper.m_dwCookie);
                 oSinkHelper.m_DeletedAnnotGUIDDelegate = EventSink;
                 m_aEventSinkHelpers.Add(oSinkHelper);
             }
